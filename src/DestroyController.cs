@@ -42,7 +42,7 @@ public class DestroyController : MonoBehaviour
 
 	public void SetPosition()
 	{
-		// Example: lane 2 with camera z 100 gives x 3.2 and z from 900 to 1799.
+		// Example: lane 2 with camera z 100 gives x 3.2 and z from 900 to 1899.
 		lightObject.transform.position 	= new Vector3 (lane [DecideLane ()], lightObject.transform.position.y, Camera.main.transform.position.z + DecideDistance()); 
 		//				   RANDOM X position in lane											Keep the height of lights					current z-position  + random Z distance to spawn drop light
 	}

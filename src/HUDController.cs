@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class HUDController : MonoBehaviour
+{
+	public HUDController()
+	{
+	}
+}

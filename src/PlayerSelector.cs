@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class PlayerSelector
+{
+	public static Transform GetTarget()
+	{
+		return PlayerController.GetInstance().transform;
+	}
+}
