@@ -56,7 +56,7 @@ public class DestroyController : MonoBehaviour
 	int DecideLane()
 	{
 		// The integer Range excludes its maximum, so 0 to 3 covers the four lanes.
-		return 	UnityEngine.Random.Range(0, 4);
+		return 	UnityEngine.Random.Range(0, lane.Length);
 	}
 
 	int DecideDistance()
